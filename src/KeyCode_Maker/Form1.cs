@@ -245,11 +245,13 @@ namespace TestKey
             get { return _txbInitialTime; }
             set {
                 if (_txbInitialTime != null) {
+                    _txbInitialTime.GotFocus -= txbCodeLength_GotFocus;
                     _txbInitialTime.Validating -= txbCodeLength_Validated;
                 }
 
                 _txbInitialTime = value;
                 if (_txbInitialTime != null) {
+                    _txbInitialTime.GotFocus += txbCodeLength_GotFocus;
                     _txbInitialTime.Validating += txbCodeLength_Validated;
                 }
             }
@@ -293,11 +295,13 @@ namespace TestKey
             get { return _txbInitialUses; }
             set {
                 if (_txbInitialUses != null) {
+                    _txbInitialUses.GotFocus -= txbCodeLength_GotFocus;
                     _txbInitialUses.Validating -= txbCodeLength_Validated;
                 }
 
                 _txbInitialUses = value;
                 if (_txbInitialUses != null) {
+                    _txbInitialUses.GotFocus += txbCodeLength_GotFocus;
                     _txbInitialUses.Validating += txbCodeLength_Validated;
                 }
             }
@@ -1464,9 +1468,9 @@ namespace TestKey
 
             try
             {
-                txbFileName.Text = Application.StartupPath + @"\test.tst";
-                txbCmpareFileName.Text = Application.StartupPath + @"\test.tst";
-                txbCodeFileName.Text = Application.StartupPath + @"\test.txt";
+                txbFileName.Text = Path.Combine(Application.StartupPath, "test.tst");
+                txbCmpareFileName.Text = Path.Combine(Application.StartupPath, "test.tst");
+                txbCodeFileName.Text = Path.Combine(Application.StartupPath, "test.txt");
                 txbTrailingCharacters.Text = "";
                 if (ProtectExts.RegtExts.Register(txbFileName.Text) > 0)
                 {
@@ -1502,8 +1506,8 @@ namespace TestKey
                 {
                     if (ProtectExts.RegtExts.Create(intCodeLength, intMaxUsers, intCharacterCode, txbFileName.Text, txbCodeFileName.Text, booAllValidCodes, Conversions.ToInteger(strUses), Conversions.ToInteger(strTime), this.arlStrings, txbKey.Text) == false)
                     {
-                        lsbTest.Items.Add(arlStrings[0]);
                         lsbTest.Items.Add("Problem");
+                        lsbTest.Items.Add(arlStrings[0]);
                     }
                     else
                     {
@@ -1676,7 +1680,7 @@ namespace TestKey
         {
             try
             {
-                Process.Start(txbCodeFileName.Text.ToString());
+                OpenWithShell(txbCodeFileName.Text.ToString());
             }
             catch (Exception ex)
             {
@@ -1687,6 +1691,20 @@ namespace TestKey
 
         private void Button7_Click(object sender, System.EventArgs e)
         {
+        }
+
+        // Hands a file or an address to the desktop's opener. Mono's shell execute on Linux finds xdg-open
+        // but does not start it, so there xdg-open is started directly.
+        private static void OpenWithShell(string target)
+        {
+            try
+            {
+                Process.Start(target);
+            }
+            catch (Win32Exception) when (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start("xdg-open", "\"" + target + "\"");
+            }
         }
 
         private void showlsb()
@@ -1964,8 +1982,8 @@ namespace TestKey
             try
             {
                 string strTempLocation, strTempLocation2;
-                strTempLocation = Application.StartupPath + @"\ProtectExts.dll";
-                strTempLocation2 = Application.StartupPath + @"\GranvindEnterprisesInc.dll";
+                strTempLocation = Path.Combine(Application.StartupPath, "ProtectExts.dll");
+                strTempLocation2 = Path.Combine(Application.StartupPath, "IxvelorEnterprisesInc.dll");
                 File.Copy(strTempLocation, ep(txbFileName.Text) + @"ProtectExts.dll", true);
                 File.Copy(strTempLocation2, ep(txbFileName.Text) + @"IxvelorEnterprisesInc.dll", true);
             }
@@ -2043,7 +2061,7 @@ namespace TestKey
         {
             try
             {
-                Process.Start(Application.StartupPath + @"\ProtectExts Help\ProtectExts Documentation.chm");
+                OpenWithShell(Path.Combine(Application.StartupPath, "ProtectExts Help", "ProtectExts Documentation.chm"));
             }
             catch (Exception ex)
             {
@@ -2056,7 +2074,7 @@ namespace TestKey
         {
             try
             {
-                Process.Start(Application.StartupPath + @"\ProtectExts Help\index.htm");
+                OpenWithShell(Path.Combine(Application.StartupPath, "ProtectExts Help", "index.htm"));
             }
             catch (Exception ex)
             {
@@ -2069,7 +2087,7 @@ namespace TestKey
         {
             try
             {
-                Process.Start("http://Ixvelor.example");
+                OpenWithShell("http://Ixvelor.example");
             }
             catch (Exception ex)
             {
