@@ -1507,7 +1507,8 @@ namespace TestKey
                     if (ProtectExts.RegtExts.Create(intCodeLength, intMaxUsers, intCharacterCode, txbFileName.Text, txbCodeFileName.Text, booAllValidCodes, Conversions.ToInteger(strUses), Conversions.ToInteger(strTime), this.arlStrings, txbKey.Text) == false)
                     {
                         lsbTest.Items.Add("Problem");
-                        lsbTest.Items.Add(arlStrings[0]);
+                        if (arlStrings.Count > 0)
+                            lsbTest.Items.Add(arlStrings[0]);
                     }
                     else
                     {
@@ -1526,6 +1527,7 @@ namespace TestKey
             catch (Exception ex)
             {
                 {
+                    lsbTest.Items.Add(ex.Message);
                 }
             }
         }
@@ -1788,6 +1790,7 @@ namespace TestKey
             catch (Exception ex)
             {
                 {
+                    ((TextBox)sender).Text = Conversions.ToString(intUndo);
                 }
             }
         }

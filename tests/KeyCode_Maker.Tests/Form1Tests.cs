@@ -108,6 +108,9 @@ namespace KeyCode_Maker.Tests
             form.txbTrailingCharacters.Text = ";";
             form.btnCreate.PerformClick();
             Assert.Equal("Problem Trailing", Output().Last());
+            form.txbInitialUses.Text = "thirty";
+            form.btnCreate.PerformClick();
+            Assert.NotEqual("Writing codes, please wait...", Output().Last());
             Assert.False(File.Exists(keyFile));
         }
 
