@@ -1491,20 +1491,15 @@ namespace TestKey
         {
             try
             {
-                bool booAllValidCodes;
-                int intCharacterCode;
                 int intCodeLength = Conversions.ToInteger(txbCodeLength.Text);
-                string strUses, strTime;
                 int intMaxUsers = Conversions.ToInteger(txbMaxUsers.Text);
-                intCharacterCode = Conversions.ToInteger(cbbCharCode.Text);
+                int intCharacterCode = Conversions.ToInteger(cbbCharCode.Text);
                 lsbTest.Items.Clear();
                 lsbTest.Items.Add("Writing codes, please wait...");
-                strUses = txbInitialUses.Text;
-                strTime = txbInitialTime.Text;
-                booAllValidCodes = true;
-                if (Operators.CompareString(txbTrailingCharacters.Text, "", false) == 0)
+                bool booAllValidCodes = true;
+                if (txbTrailingCharacters.Text == "")
                 {
-                    if (ProtectExts.RegtExts.Create(intCodeLength, intMaxUsers, intCharacterCode, txbFileName.Text, txbCodeFileName.Text, booAllValidCodes, Conversions.ToInteger(strUses), Conversions.ToInteger(strTime), this.arlStrings, txbKey.Text) == false)
+                    if (ProtectExts.RegtExts.Create(intCodeLength, intMaxUsers, intCharacterCode, txbFileName.Text, txbCodeFileName.Text, booAllValidCodes, Conversions.ToInteger(txbInitialUses.Text), Conversions.ToInteger(txbInitialTime.Text), this.arlStrings, txbKey.Text) == false)
                     {
                         lsbTest.Items.Add("Problem");
                         if (arlStrings.Count > 0)
@@ -1515,7 +1510,7 @@ namespace TestKey
                         lsbTest.Items.Add("Ready For Testing");
                     }
                 }
-                else if (ProtectExts.RegtExts.Create(intCodeLength, intMaxUsers, intCharacterCode, txbFileName.Text, txbCodeFileName.Text, booAllValidCodes, txbTrailingCharacters.Text, Conversions.ToInteger(strUses), Conversions.ToInteger(strTime), this.arlStrings, txbKey.Text) == false)
+                else if (ProtectExts.RegtExts.Create(intCodeLength, intMaxUsers, intCharacterCode, txbFileName.Text, txbCodeFileName.Text, booAllValidCodes, txbTrailingCharacters.Text, Conversions.ToInteger(txbInitialUses.Text), Conversions.ToInteger(txbInitialTime.Text), this.arlStrings, txbKey.Text) == false)
                 {
                     lsbTest.Items.Add("Problem Trailing");
                 }
@@ -1575,7 +1570,6 @@ namespace TestKey
 
         private string ReadLines(string strFilename, int intIndex)
         {
-            string functionReturnValue = default;
             try
             {
                 var aStreamReader = File.OpenText(strFilename);
@@ -1588,7 +1582,7 @@ namespace TestKey
                 }
 
                 aStreamReader.Close();
-                functionReturnValue = strLine;
+                return strLine;
             }
             catch (Exception ex)
             {
@@ -1596,7 +1590,7 @@ namespace TestKey
                 }
             }
 
-            return functionReturnValue;
+            return null;
         }
 
         private void Button3_Click(object sender, System.EventArgs e)
@@ -1636,10 +1630,10 @@ namespace TestKey
         {
             try
             {
-                lsbTest.Items.Add(Conversions.ToString(Conversions.ToDate(FileSystem.FileDateTime(txbCmpareFileName.Text))) + " FileDateTime Time");
-                lsbTest.Items.Add(Conversions.ToString(Conversions.ToDate(File.GetCreationTime(txbCmpareFileName.Text))) + " GetCreationTime Time");
-                lsbTest.Items.Add(Conversions.ToString(Conversions.ToDate(File.GetLastAccessTime(txbCmpareFileName.Text))) + " GetLastAccessTime Time");
-                lsbTest.Items.Add(Conversions.ToString(Conversions.ToDate(File.GetLastWriteTime(txbCmpareFileName.Text))) + " GetLastWriteTime Time");
+                lsbTest.Items.Add(Conversions.ToString(FileSystem.FileDateTime(txbCmpareFileName.Text)) + " FileDateTime Time");
+                lsbTest.Items.Add(Conversions.ToString(File.GetCreationTime(txbCmpareFileName.Text)) + " GetCreationTime Time");
+                lsbTest.Items.Add(Conversions.ToString(File.GetLastAccessTime(txbCmpareFileName.Text)) + " GetLastAccessTime Time");
+                lsbTest.Items.Add(Conversions.ToString(File.GetLastWriteTime(txbCmpareFileName.Text)) + " GetLastWriteTime Time");
             }
             catch (Exception ex)
             {
@@ -1652,9 +1646,7 @@ namespace TestKey
         {
             try
             {
-                var btnTemp = new System.Windows.Forms.Button();
-                btnTemp = (Button)sender;
-                btnTemp.Cursor = Cursors.Hand;
+                ((Button)sender).Cursor = Cursors.Hand;
             }
             catch (Exception ex)
             {
@@ -1667,9 +1659,7 @@ namespace TestKey
         {
             try
             {
-                var btnTemp = new System.Windows.Forms.Button();
-                btnTemp = (Button)sender;
-                btnTemp.Cursor = Cursors.Arrow;
+                ((Button)sender).Cursor = Cursors.Arrow;
             }
             catch (Exception ex)
             {
@@ -1682,7 +1672,7 @@ namespace TestKey
         {
             try
             {
-                OpenWithShell(txbCodeFileName.Text.ToString());
+                OpenWithShell(txbCodeFileName.Text);
             }
             catch (Exception ex)
             {
@@ -1713,24 +1703,17 @@ namespace TestKey
         {
             try
             {
-                var arlArray = new System.Collections.ArrayList();
-                var myTest = new ProtectExts.RegtExts();
-                int intEnhancedInteger;
-                string strTempCode;
-                strTempCode = txbTestCode.Text;
-                intEnhancedInteger = ProtectExts.RegtExts.ReadUses(txbFileName.Text, txbKey.Text);
+                int intEnhancedInteger = ProtectExts.RegtExts.ReadUses(txbFileName.Text, txbKey.Text);
                 lsbTest.Items.Add(Conversions.ToString(intEnhancedInteger) + " ReadUses");
                 intEnhancedInteger = ProtectExts.RegtExts.ReadTime(txbFileName.Text, txbKey.Text);
                 lsbTest.Items.Add(Conversions.ToString(intEnhancedInteger) + " ReadTime");
-                lsbTest.Items.Add(Conversions.ToString(ProtectExts.RegtExts.CheckBoolean(txbFileName.Text, txbKey.Text, strTempCode)) + " CheckBoolean");
+                lsbTest.Items.Add(Conversions.ToString(ProtectExts.RegtExts.CheckBoolean(txbFileName.Text, txbKey.Text, txbTestCode.Text)) + " CheckBoolean");
 
-                arlArray = ProtectExts.RegtExts.ReadStringArray(txbFileName.Text, txbKey.Text);
-                if (arlArray is object)
+                var arlArray = ProtectExts.RegtExts.ReadStringArray(txbFileName.Text, txbKey.Text);
+                if (arlArray != null)
                 {
-                    foreach (object stringObject in arlArray)
+                    foreach (string strTemp in arlArray)
                     {
-                        string strTemp;
-                        strTemp = Conversions.ToString(stringObject);
                         lsbTest.Items.Add("Arrayist of strings :" + strTemp);
                     }
                 }
@@ -1749,40 +1732,32 @@ namespace TestKey
 
         private string ep(string p)
         {
-            string functionReturnValue = default;
-
             try
             {
                 int i;
-                string s;
                 for (i = p.Length; i >= 0; i -= 1)
                 {
                     if (Directory.Exists(Strings.Left(p, i)) & !File.Exists(Strings.Left(p, i)) | i == 0)
                         break;
                 }
 
-                s = Strings.Left(p, i);
-                functionReturnValue = s;
+                return Strings.Left(p, i);
             }
             catch (Exception ex)
             {
                 {
-                    return functionReturnValue = "";
+                    return "";
                 }
             }
-
-            return functionReturnValue;
         }
 
         private void txbCodeLength_Validated(object sender, System.ComponentModel.CancelEventArgs e)
         {
             try
             {
-                int intLength;
-                var txtTemp = new System.Windows.Forms.TextBox();
-                txtTemp = (TextBox)sender;
-                intLength = Conversions.ToInteger(txtTemp.Text);
-                if (Operators.CompareString(intLength.ToString(), txtTemp.Text, false) != 0)
+                var txtTemp = (TextBox)sender;
+                int intLength = Conversions.ToInteger(txtTemp.Text);
+                if (intLength.ToString() != txtTemp.Text)
                 {
                     txtTemp.Text = Conversions.ToString(intUndo);
                 }
@@ -1799,9 +1774,7 @@ namespace TestKey
         {
             try
             {
-                var txtTemp = new System.Windows.Forms.TextBox();
-                txtTemp = (TextBox)sender;
-                intUndo = Conversions.ToInteger(txtTemp.Text);
+                intUndo = Conversions.ToInteger(((TextBox)sender).Text);
             }
             catch (Exception ex)
             {
@@ -1814,8 +1787,7 @@ namespace TestKey
         {
             try
             {
-                int intDelete = lsbStringArraylist.SelectedIndex;
-                arlStrings.RemoveAt(intDelete);
+                arlStrings.RemoveAt(lsbStringArraylist.SelectedIndex);
                 refreshstats();
             }
             catch (Exception ex)
@@ -1830,10 +1802,8 @@ namespace TestKey
             try
             {
                 lsbStringArraylist.Items.Clear();
-                foreach (object strTempObject in arlStrings)
+                foreach (string strTemp in arlStrings)
                 {
-                    string strTemp;
-                    strTemp = Conversions.ToString(strTempObject);
                     lsbStringArraylist.Items.Add(strTemp);
                 }
             }
@@ -1848,7 +1818,7 @@ namespace TestKey
         {
             try
             {
-                if ((Operators.CompareString(txbAddText.Text, "", false) != 0) && txbAddText.Text is object)
+                if (!string.IsNullOrEmpty(txbAddText.Text))
                 {
                     arlStrings.Add(txbAddText.Text);
                 }
@@ -1919,7 +1889,6 @@ namespace TestKey
 
         private int DigitMax(int CharCode)
         {
-            int functionReturnValue = default;
             try
             {
                 int intCharCode = 0;
@@ -1968,27 +1937,22 @@ namespace TestKey
                         }
                 }
 
-                functionReturnValue = intCharCode;
+                return intCharCode;
             }
             catch (Exception ex)
             {
                 {
-                    return functionReturnValue = 0;
+                    return 0;
                 }
             }
-
-            return functionReturnValue;
         }
 
         private void btnCopy_Click(object sender, System.EventArgs e)
         {
             try
             {
-                string strTempLocation, strTempLocation2;
-                strTempLocation = Path.Combine(Application.StartupPath, "ProtectExts.dll");
-                strTempLocation2 = Path.Combine(Application.StartupPath, "IxvelorEnterprisesInc.dll");
-                File.Copy(strTempLocation, ep(txbFileName.Text) + @"ProtectExts.dll", true);
-                File.Copy(strTempLocation2, ep(txbFileName.Text) + @"IxvelorEnterprisesInc.dll", true);
+                File.Copy(Path.Combine(Application.StartupPath, "ProtectExts.dll"), ep(txbFileName.Text) + "ProtectExts.dll", true);
+                File.Copy(Path.Combine(Application.StartupPath, "IxvelorEnterprisesInc.dll"), ep(txbFileName.Text) + "IxvelorEnterprisesInc.dll", true);
             }
             catch (Exception ex)
             {
@@ -1999,7 +1963,6 @@ namespace TestKey
 
         private string DigitMax(string strChar)
         {
-            string functionReturnValue = default;
             try
             {
                 string strCharCode = "";
@@ -2048,16 +2011,14 @@ namespace TestKey
                         }
                 }
 
-                functionReturnValue = strCharCode;
+                return strCharCode;
             }
             catch (Exception ex)
             {
                 {
-                    return functionReturnValue = "";
+                    return "";
                 }
             }
-
-            return functionReturnValue;
         }
 
         private void btnDocumentation_Click(object sender, System.EventArgs e)

@@ -34,11 +34,6 @@ namespace Microsoft.VisualBasic.CompilerServices
             return checked((int)Math.Round(double.Parse(Value)));
         }
 
-        public static DateTime ToDate(object Value)
-        {
-            return Convert.ToDateTime(Value);
-        }
-
         public static string ToString(bool Value)
         {
             return Value.ToString();
@@ -57,22 +52,6 @@ namespace Microsoft.VisualBasic.CompilerServices
         public static string ToString(DateTime Value)
         {
             return Value.ToString();
-        }
-
-        public static string ToString(object Value)
-        {
-            return Convert.ToString(Value);
-        }
-    }
-
-    public static class Operators
-    {
-        // Compares ordinally, or ignoring case in the current culture; null is taken as "".
-        public static int CompareString(string Left, string Right, bool TextCompare)
-        {
-            Left = Left ?? "";
-            Right = Right ?? "";
-            return TextCompare ? string.Compare(Left, Right, StringComparison.CurrentCultureIgnoreCase) : string.CompareOrdinal(Left, Right);
         }
     }
 }
