@@ -185,42 +185,42 @@ namespace TestKey
             }
         }
 
-        private Button _Button1;
+        private Button _btnChooseKeyFile;
 
-        internal virtual Button Button1 {
-            get { return _Button1; }
+        internal virtual Button btnChooseKeyFile {
+            get { return _btnChooseKeyFile; }
             set {
-                if (_Button1 != null) {
-                    _Button1.MouseLeave -= btnCreate_MouseLeave;
-                    _Button1.MouseEnter -= btnCreate_MouseEnter;
-                    _Button1.Click -= Button1_Click;
+                if (_btnChooseKeyFile != null) {
+                    _btnChooseKeyFile.MouseLeave -= btnCreate_MouseLeave;
+                    _btnChooseKeyFile.MouseEnter -= btnCreate_MouseEnter;
+                    _btnChooseKeyFile.Click -= btnChooseKeyFile_Click;
                 }
 
-                _Button1 = value;
-                if (_Button1 != null) {
-                    _Button1.MouseLeave += btnCreate_MouseLeave;
-                    _Button1.MouseEnter += btnCreate_MouseEnter;
-                    _Button1.Click += Button1_Click;
+                _btnChooseKeyFile = value;
+                if (_btnChooseKeyFile != null) {
+                    _btnChooseKeyFile.MouseLeave += btnCreate_MouseLeave;
+                    _btnChooseKeyFile.MouseEnter += btnCreate_MouseEnter;
+                    _btnChooseKeyFile.Click += btnChooseKeyFile_Click;
                 }
             }
         }
 
-        private Button _Button2;
+        private Button _btnChooseCodeFile;
 
-        internal virtual Button Button2 {
-            get { return _Button2; }
+        internal virtual Button btnChooseCodeFile {
+            get { return _btnChooseCodeFile; }
             set {
-                if (_Button2 != null) {
-                    _Button2.Click -= Button2_Click;
-                    _Button2.MouseLeave -= btnCreate_MouseLeave;
-                    _Button2.MouseEnter -= btnCreate_MouseEnter;
+                if (_btnChooseCodeFile != null) {
+                    _btnChooseCodeFile.Click -= btnChooseCodeFile_Click;
+                    _btnChooseCodeFile.MouseLeave -= btnCreate_MouseLeave;
+                    _btnChooseCodeFile.MouseEnter -= btnCreate_MouseEnter;
                 }
 
-                _Button2 = value;
-                if (_Button2 != null) {
-                    _Button2.Click += Button2_Click;
-                    _Button2.MouseLeave += btnCreate_MouseLeave;
-                    _Button2.MouseEnter += btnCreate_MouseEnter;
+                _btnChooseCodeFile = value;
+                if (_btnChooseCodeFile != null) {
+                    _btnChooseCodeFile.Click += btnChooseCodeFile_Click;
+                    _btnChooseCodeFile.MouseLeave += btnCreate_MouseLeave;
+                    _btnChooseCodeFile.MouseEnter += btnCreate_MouseEnter;
                 }
             }
         }
@@ -363,42 +363,42 @@ namespace TestKey
             }
         }
 
-        private Button _Button3;
+        private Button _btnTestCode;
 
-        internal virtual Button Button3 {
-            get { return _Button3; }
+        internal virtual Button btnTestCode {
+            get { return _btnTestCode; }
             set {
-                if (_Button3 != null) {
-                    _Button3.Click -= Button3_Click;
-                    _Button3.MouseLeave -= btnCreate_MouseLeave;
-                    _Button3.MouseEnter -= btnCreate_MouseEnter;
+                if (_btnTestCode != null) {
+                    _btnTestCode.Click -= btnTestCode_Click;
+                    _btnTestCode.MouseLeave -= btnCreate_MouseLeave;
+                    _btnTestCode.MouseEnter -= btnCreate_MouseEnter;
                 }
 
-                _Button3 = value;
-                if (_Button3 != null) {
-                    _Button3.Click += Button3_Click;
-                    _Button3.MouseLeave += btnCreate_MouseLeave;
-                    _Button3.MouseEnter += btnCreate_MouseEnter;
+                _btnTestCode = value;
+                if (_btnTestCode != null) {
+                    _btnTestCode.Click += btnTestCode_Click;
+                    _btnTestCode.MouseLeave += btnCreate_MouseLeave;
+                    _btnTestCode.MouseEnter += btnCreate_MouseEnter;
                 }
             }
         }
 
-        private Button _Button4;
+        private Button _btnChooseCompareFile;
 
-        internal virtual Button Button4 {
-            get { return _Button4; }
+        internal virtual Button btnChooseCompareFile {
+            get { return _btnChooseCompareFile; }
             set {
-                if (_Button4 != null) {
-                    _Button4.Click -= Button4_Click;
-                    _Button4.MouseLeave -= btnCreate_MouseLeave;
-                    _Button4.MouseEnter -= btnCreate_MouseEnter;
+                if (_btnChooseCompareFile != null) {
+                    _btnChooseCompareFile.Click -= btnChooseCompareFile_Click;
+                    _btnChooseCompareFile.MouseLeave -= btnCreate_MouseLeave;
+                    _btnChooseCompareFile.MouseEnter -= btnCreate_MouseEnter;
                 }
 
-                _Button4 = value;
-                if (_Button4 != null) {
-                    _Button4.Click += Button4_Click;
-                    _Button4.MouseLeave += btnCreate_MouseLeave;
-                    _Button4.MouseEnter += btnCreate_MouseEnter;
+                _btnChooseCompareFile = value;
+                if (_btnChooseCompareFile != null) {
+                    _btnChooseCompareFile.Click += btnChooseCompareFile_Click;
+                    _btnChooseCompareFile.MouseLeave += btnCreate_MouseLeave;
+                    _btnChooseCompareFile.MouseEnter += btnCreate_MouseEnter;
                 }
             }
         }
@@ -417,36 +417,36 @@ namespace TestKey
             }
         }
 
-        private TextBox _txbCmpareFileName;
+        private TextBox _txbCompareFileName;
 
-        internal virtual TextBox txbCmpareFileName {
-            get { return _txbCmpareFileName; }
+        internal virtual TextBox txbCompareFileName {
+            get { return _txbCompareFileName; }
             set {
-                if (_txbCmpareFileName != null) {
+                if (_txbCompareFileName != null) {
                 }
 
-                _txbCmpareFileName = value;
-                if (_txbCmpareFileName != null) {
+                _txbCompareFileName = value;
+                if (_txbCompareFileName != null) {
                 }
             }
         }
 
-        private Button _Button5;
+        private Button _btnShowDates;
 
-        internal virtual Button Button5 {
-            get { return _Button5; }
+        internal virtual Button btnShowDates {
+            get { return _btnShowDates; }
             set {
-                if (_Button5 != null) {
-                    _Button5.Click -= Button5_Click;
-                    _Button5.MouseLeave -= btnCreate_MouseLeave;
-                    _Button5.MouseEnter -= btnCreate_MouseEnter;
+                if (_btnShowDates != null) {
+                    _btnShowDates.Click -= btnShowDates_Click;
+                    _btnShowDates.MouseLeave -= btnCreate_MouseLeave;
+                    _btnShowDates.MouseEnter -= btnCreate_MouseEnter;
                 }
 
-                _Button5 = value;
-                if (_Button5 != null) {
-                    _Button5.Click += Button5_Click;
-                    _Button5.MouseLeave += btnCreate_MouseLeave;
-                    _Button5.MouseEnter += btnCreate_MouseEnter;
+                _btnShowDates = value;
+                if (_btnShowDates != null) {
+                    _btnShowDates.Click += btnShowDates_Click;
+                    _btnShowDates.MouseLeave += btnCreate_MouseLeave;
+                    _btnShowDates.MouseEnter += btnCreate_MouseEnter;
                 }
             }
         }
@@ -495,22 +495,22 @@ namespace TestKey
             }
         }
 
-        private Button _Button6;
+        private Button _btnOpenCodeFile;
 
-        internal virtual Button Button6 {
-            get { return _Button6; }
+        internal virtual Button btnOpenCodeFile {
+            get { return _btnOpenCodeFile; }
             set {
-                if (_Button6 != null) {
-                    _Button6.Click -= Button6_Click;
-                    _Button6.MouseLeave -= btnCreate_MouseLeave;
-                    _Button6.MouseEnter -= btnCreate_MouseEnter;
+                if (_btnOpenCodeFile != null) {
+                    _btnOpenCodeFile.Click -= btnOpenCodeFile_Click;
+                    _btnOpenCodeFile.MouseLeave -= btnCreate_MouseLeave;
+                    _btnOpenCodeFile.MouseEnter -= btnCreate_MouseEnter;
                 }
 
-                _Button6 = value;
-                if (_Button6 != null) {
-                    _Button6.Click += Button6_Click;
-                    _Button6.MouseLeave += btnCreate_MouseLeave;
-                    _Button6.MouseEnter += btnCreate_MouseEnter;
+                _btnOpenCodeFile = value;
+                if (_btnOpenCodeFile != null) {
+                    _btnOpenCodeFile.Click += btnOpenCodeFile_Click;
+                    _btnOpenCodeFile.MouseLeave += btnCreate_MouseLeave;
+                    _btnOpenCodeFile.MouseEnter += btnCreate_MouseEnter;
                 }
             }
         }
@@ -543,22 +543,22 @@ namespace TestKey
             }
         }
 
-        private Button _Button7;
+        private Button _btnShowAdminCode;
 
-        internal virtual Button Button7 {
-            get { return _Button7; }
+        internal virtual Button btnShowAdminCode {
+            get { return _btnShowAdminCode; }
             set {
-                if (_Button7 != null) {
-                    _Button7.Click -= Button7_Click;
-                    _Button7.MouseLeave -= btnCreate_MouseLeave;
-                    _Button7.MouseEnter -= btnCreate_MouseEnter;
+                if (_btnShowAdminCode != null) {
+                    _btnShowAdminCode.Click -= btnShowAdminCode_Click;
+                    _btnShowAdminCode.MouseLeave -= btnCreate_MouseLeave;
+                    _btnShowAdminCode.MouseEnter -= btnCreate_MouseEnter;
                 }
 
-                _Button7 = value;
-                if (_Button7 != null) {
-                    _Button7.Click += Button7_Click;
-                    _Button7.MouseLeave += btnCreate_MouseLeave;
-                    _Button7.MouseEnter += btnCreate_MouseEnter;
+                _btnShowAdminCode = value;
+                if (_btnShowAdminCode != null) {
+                    _btnShowAdminCode.Click += btnShowAdminCode_Click;
+                    _btnShowAdminCode.MouseLeave += btnCreate_MouseLeave;
+                    _btnShowAdminCode.MouseEnter += btnCreate_MouseEnter;
                 }
             }
         }
@@ -635,16 +635,16 @@ namespace TestKey
             }
         }
 
-        private GroupBox _GroupBox3;
+        private GroupBox _grpRegistration;
 
-        internal virtual GroupBox GroupBox3 {
-            get { return _GroupBox3; }
+        internal virtual GroupBox grpRegistration {
+            get { return _grpRegistration; }
             set {
-                if (_GroupBox3 != null) {
+                if (_grpRegistration != null) {
                 }
 
-                _GroupBox3 = value;
-                if (_GroupBox3 != null) {
+                _grpRegistration = value;
+                if (_grpRegistration != null) {
                 }
             }
         }
@@ -833,18 +833,18 @@ namespace TestKey
             }
         }
 
-        private LinkLabel _LinkLabel1;
+        private LinkLabel _lnkWebsite;
 
-        internal virtual LinkLabel LinkLabel1 {
-            get { return _LinkLabel1; }
+        internal virtual LinkLabel lnkWebsite {
+            get { return _lnkWebsite; }
             set {
-                if (_LinkLabel1 != null) {
-                    _LinkLabel1.LinkClicked -= LinkLabel1_LinkClicked;
+                if (_lnkWebsite != null) {
+                    _lnkWebsite.LinkClicked -= lnkWebsite_LinkClicked;
                 }
 
-                _LinkLabel1 = value;
-                if (_LinkLabel1 != null) {
-                    _LinkLabel1.LinkClicked += LinkLabel1_LinkClicked;
+                _lnkWebsite = value;
+                if (_lnkWebsite != null) {
+                    _lnkWebsite.LinkClicked += lnkWebsite_LinkClicked;
                 }
             }
         }
@@ -902,8 +902,8 @@ namespace TestKey
             this.txbFileName = new System.Windows.Forms.TextBox();
             this.lblFindKey = new System.Windows.Forms.Label();
             this.txbCodeFileName = new System.Windows.Forms.TextBox();
-            this.Button1 = new System.Windows.Forms.Button();
-            this.Button2 = new System.Windows.Forms.Button();
+            this.btnChooseKeyFile = new System.Windows.Forms.Button();
+            this.btnChooseCodeFile = new System.Windows.Forms.Button();
             this.lblInitialUses = new System.Windows.Forms.Label();
             this.txbInitialUses = new System.Windows.Forms.TextBox();
             this.Label2 = new System.Windows.Forms.Label();
@@ -911,15 +911,15 @@ namespace TestKey
             this.lblCharCode = new System.Windows.Forms.Label();
             this.Label5 = new System.Windows.Forms.Label();
             this.txbTrailingCharacters = new System.Windows.Forms.TextBox();
-            this.Button3 = new System.Windows.Forms.Button();
-            this.Button4 = new System.Windows.Forms.Button();
+            this.btnTestCode = new System.Windows.Forms.Button();
+            this.btnChooseCompareFile = new System.Windows.Forms.Button();
             this.Label6 = new System.Windows.Forms.Label();
-            this.txbCmpareFileName = new System.Windows.Forms.TextBox();
-            this.Button5 = new System.Windows.Forms.Button();
+            this.txbCompareFileName = new System.Windows.Forms.TextBox();
+            this.btnShowDates = new System.Windows.Forms.Button();
             this.cbbCharCode = new System.Windows.Forms.ComboBox();
             this.txbTestCode = new System.Windows.Forms.TextBox();
             this.Label3 = new System.Windows.Forms.Label();
-            this.Button6 = new System.Windows.Forms.Button();
+            this.btnOpenCodeFile = new System.Windows.Forms.Button();
             this.GroupBox1 = new System.Windows.Forms.GroupBox();
             this.lblAdjustTime = new System.Windows.Forms.Label();
             this.lblUserOutput = new System.Windows.Forms.Label();
@@ -934,15 +934,15 @@ namespace TestKey
             this.GroupBox2 = new System.Windows.Forms.GroupBox();
             this.btnDocumentation = new System.Windows.Forms.Button();
             this.btnHelp = new System.Windows.Forms.Button();
-            this.Button7 = new System.Windows.Forms.Button();
-            this.GroupBox3 = new System.Windows.Forms.GroupBox();
-            this.LinkLabel1 = new System.Windows.Forms.LinkLabel();
+            this.btnShowAdminCode = new System.Windows.Forms.Button();
+            this.grpRegistration = new System.Windows.Forms.GroupBox();
+            this.lnkWebsite = new System.Windows.Forms.LinkLabel();
             this.btnReg = new System.Windows.Forms.Button();
             this.txbReg = new System.Windows.Forms.TextBox();
             this.lblReg = new System.Windows.Forms.Label();
             this.GroupBox1.SuspendLayout();
             this.GroupBox2.SuspendLayout();
-            this.GroupBox3.SuspendLayout();
+            this.grpRegistration.SuspendLayout();
             this.SuspendLayout();
             // 
             // lsbTest
@@ -1054,23 +1054,23 @@ namespace TestKey
             this.txbCodeFileName.TabIndex = 8;
             this.txbCodeFileName.Text = "";
             // 
-            // Button1
+            // btnChooseKeyFile
             // 
-            this.Button1.BackColor = System.Drawing.Color.White;
-            this.Button1.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.Button1.Location = new System.Drawing.Point(512, 24);
-            this.Button1.Name = "Button1";
-            this.Button1.TabIndex = 4;
-            this.Button1.Text = "Save...";
+            this.btnChooseKeyFile.BackColor = System.Drawing.Color.White;
+            this.btnChooseKeyFile.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.btnChooseKeyFile.Location = new System.Drawing.Point(512, 24);
+            this.btnChooseKeyFile.Name = "btnChooseKeyFile";
+            this.btnChooseKeyFile.TabIndex = 4;
+            this.btnChooseKeyFile.Text = "Save...";
             // 
-            // Button2
+            // btnChooseCodeFile
             // 
-            this.Button2.BackColor = System.Drawing.Color.White;
-            this.Button2.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.Button2.Location = new System.Drawing.Point(512, 104);
-            this.Button2.Name = "Button2";
-            this.Button2.TabIndex = 9;
-            this.Button2.Text = "Save...";
+            this.btnChooseCodeFile.BackColor = System.Drawing.Color.White;
+            this.btnChooseCodeFile.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.btnChooseCodeFile.Location = new System.Drawing.Point(512, 104);
+            this.btnChooseCodeFile.Name = "btnChooseCodeFile";
+            this.btnChooseCodeFile.TabIndex = 9;
+            this.btnChooseCodeFile.Text = "Save...";
             // 
             // lblInitialUses
             // 
@@ -1130,24 +1130,24 @@ namespace TestKey
             this.txbTrailingCharacters.TabIndex = 12;
             this.txbTrailingCharacters.Text = "";
             // 
-            // Button3
+            // btnTestCode
             // 
-            this.Button3.BackColor = System.Drawing.Color.GhostWhite;
-            this.Button3.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.Button3.Location = new System.Drawing.Point(16, 160);
-            this.Button3.Name = "Button3";
-            this.Button3.Size = new System.Drawing.Size(80, 23);
-            this.Button3.TabIndex = 1;
-            this.Button3.Text = "Test Code";
+            this.btnTestCode.BackColor = System.Drawing.Color.GhostWhite;
+            this.btnTestCode.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.btnTestCode.Location = new System.Drawing.Point(16, 160);
+            this.btnTestCode.Name = "btnTestCode";
+            this.btnTestCode.Size = new System.Drawing.Size(80, 23);
+            this.btnTestCode.TabIndex = 1;
+            this.btnTestCode.Text = "Test Code";
             // 
-            // Button4
+            // btnChooseCompareFile
             // 
-            this.Button4.BackColor = System.Drawing.Color.White;
-            this.Button4.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.Button4.Location = new System.Drawing.Point(512, 200);
-            this.Button4.Name = "Button4";
-            this.Button4.TabIndex = 15;
-            this.Button4.Text = "Save...";
+            this.btnChooseCompareFile.BackColor = System.Drawing.Color.White;
+            this.btnChooseCompareFile.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.btnChooseCompareFile.Location = new System.Drawing.Point(512, 200);
+            this.btnChooseCompareFile.Name = "btnChooseCompareFile";
+            this.btnChooseCompareFile.TabIndex = 15;
+            this.btnChooseCompareFile.Text = "Save...";
             // 
             // Label6
             // 
@@ -1157,21 +1157,21 @@ namespace TestKey
             this.Label6.TabIndex = 29;
             this.Label6.Text = "Compare Creation Date File Name";
             // 
-            // txbCmpareFileName
+            // txbCompareFileName
             // 
-            this.txbCmpareFileName.Location = new System.Drawing.Point(408, 216);
-            this.txbCmpareFileName.Name = "txbCmpareFileName";
-            this.txbCmpareFileName.TabIndex = 14;
-            this.txbCmpareFileName.Text = "";
+            this.txbCompareFileName.Location = new System.Drawing.Point(408, 216);
+            this.txbCompareFileName.Name = "txbCompareFileName";
+            this.txbCompareFileName.TabIndex = 14;
+            this.txbCompareFileName.Text = "";
             // 
-            // Button5
+            // btnShowDates
             // 
-            this.Button5.BackColor = System.Drawing.Color.AliceBlue;
-            this.Button5.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.Button5.Location = new System.Drawing.Point(512, 240);
-            this.Button5.Name = "Button5";
-            this.Button5.TabIndex = 16;
-            this.Button5.Text = "Show Dates";
+            this.btnShowDates.BackColor = System.Drawing.Color.AliceBlue;
+            this.btnShowDates.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.btnShowDates.Location = new System.Drawing.Point(512, 240);
+            this.btnShowDates.Name = "btnShowDates";
+            this.btnShowDates.TabIndex = 16;
+            this.btnShowDates.Text = "Show Dates";
             // 
             // cbbCharCode
             // 
@@ -1205,14 +1205,14 @@ namespace TestKey
             this.Label3.TabIndex = 34;
             this.Label3.Text = "Using Encrypt/Decrypt Key And KeyFile File Name";
             // 
-            // Button6
+            // btnOpenCodeFile
             // 
-            this.Button6.BackColor = System.Drawing.Color.AliceBlue;
-            this.Button6.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.Button6.Location = new System.Drawing.Point(512, 144);
-            this.Button6.Name = "Button6";
-            this.Button6.TabIndex = 10;
-            this.Button6.Text = "Open File";
+            this.btnOpenCodeFile.BackColor = System.Drawing.Color.AliceBlue;
+            this.btnOpenCodeFile.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.btnOpenCodeFile.Location = new System.Drawing.Point(512, 144);
+            this.btnOpenCodeFile.Name = "btnOpenCodeFile";
+            this.btnOpenCodeFile.TabIndex = 10;
+            this.btnOpenCodeFile.Text = "Open File";
             // 
             // GroupBox1
             // 
@@ -1226,12 +1226,12 @@ namespace TestKey
             this.GroupBox1.Controls.Add(this.lblOutPut);
             this.GroupBox1.Controls.Add(this.Label5);
             this.GroupBox1.Controls.Add(this.txbTrailingCharacters);
-            this.GroupBox1.Controls.Add(this.Button4);
+            this.GroupBox1.Controls.Add(this.btnChooseCompareFile);
             this.GroupBox1.Controls.Add(this.Label6);
-            this.GroupBox1.Controls.Add(this.txbCmpareFileName);
-            this.GroupBox1.Controls.Add(this.Button5);
+            this.GroupBox1.Controls.Add(this.txbCompareFileName);
+            this.GroupBox1.Controls.Add(this.btnShowDates);
             this.GroupBox1.Controls.Add(this.cbbCharCode);
-            this.GroupBox1.Controls.Add(this.Button6);
+            this.GroupBox1.Controls.Add(this.btnOpenCodeFile);
             this.GroupBox1.Controls.Add(this.txbCodeFileName);
             this.GroupBox1.Controls.Add(this.btnCreate);
             this.GroupBox1.Controls.Add(this.txbCodeLength);
@@ -1245,8 +1245,8 @@ namespace TestKey
             this.GroupBox1.Controls.Add(this.Label1);
             this.GroupBox1.Controls.Add(this.txbFileName);
             this.GroupBox1.Controls.Add(this.lblFindKey);
-            this.GroupBox1.Controls.Add(this.Button1);
-            this.GroupBox1.Controls.Add(this.Button2);
+            this.GroupBox1.Controls.Add(this.btnChooseKeyFile);
+            this.GroupBox1.Controls.Add(this.btnChooseCodeFile);
             this.GroupBox1.Controls.Add(this.lblInitialUses);
             this.GroupBox1.Controls.Add(this.txbInitialUses);
             this.GroupBox1.Controls.Add(this.Label2);
@@ -1350,7 +1350,7 @@ namespace TestKey
             // 
             this.GroupBox2.Controls.Add(this.btnDocumentation);
             this.GroupBox2.Controls.Add(this.btnHelp);
-            this.GroupBox2.Controls.Add(this.Button3);
+            this.GroupBox2.Controls.Add(this.btnTestCode);
             this.GroupBox2.Controls.Add(this.txbTestCode);
             this.GroupBox2.Controls.Add(this.Label3);
             this.GroupBox2.Location = new System.Drawing.Point(712, 16);
@@ -1380,41 +1380,41 @@ namespace TestKey
             this.btnHelp.TabIndex = 35;
             this.btnHelp.Text = "Help";
             // 
-            // Button7
+            // btnShowAdminCode
             // 
-            this.Button7.BackColor = System.Drawing.Color.GhostWhite;
-            this.Button7.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.Button7.Location = new System.Drawing.Point(16, 240);
-            this.Button7.Name = "Button7";
-            this.Button7.Size = new System.Drawing.Size(80, 23);
-            this.Button7.TabIndex = 2;
-            this.Button7.Text = "Show Admin Code";
-            this.Button7.Visible = false;
+            this.btnShowAdminCode.BackColor = System.Drawing.Color.GhostWhite;
+            this.btnShowAdminCode.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.btnShowAdminCode.Location = new System.Drawing.Point(16, 240);
+            this.btnShowAdminCode.Name = "btnShowAdminCode";
+            this.btnShowAdminCode.Size = new System.Drawing.Size(80, 23);
+            this.btnShowAdminCode.TabIndex = 2;
+            this.btnShowAdminCode.Text = "Show Admin Code";
+            this.btnShowAdminCode.Visible = false;
             // 
-            // GroupBox3
+            // grpRegistration
             // 
-            this.GroupBox3.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.GroupBox3.Controls.Add(this.LinkLabel1);
-            this.GroupBox3.Controls.Add(this.btnReg);
-            this.GroupBox3.Controls.Add(this.txbReg);
-            this.GroupBox3.Controls.Add(this.lblReg);
-            this.GroupBox3.Controls.Add(this.Button7);
-            this.GroupBox3.ForeColor = System.Drawing.Color.Red;
-            this.GroupBox3.Location = new System.Drawing.Point(712, 360);
-            this.GroupBox3.Name = "GroupBox3";
-            this.GroupBox3.Size = new System.Drawing.Size(112, 280);
-            this.GroupBox3.TabIndex = 0;
-            this.GroupBox3.TabStop = false;
-            this.GroupBox3.Text = "Unregistered!";
+            this.grpRegistration.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.grpRegistration.Controls.Add(this.lnkWebsite);
+            this.grpRegistration.Controls.Add(this.btnReg);
+            this.grpRegistration.Controls.Add(this.txbReg);
+            this.grpRegistration.Controls.Add(this.lblReg);
+            this.grpRegistration.Controls.Add(this.btnShowAdminCode);
+            this.grpRegistration.ForeColor = System.Drawing.Color.Red;
+            this.grpRegistration.Location = new System.Drawing.Point(712, 360);
+            this.grpRegistration.Name = "grpRegistration";
+            this.grpRegistration.Size = new System.Drawing.Size(112, 280);
+            this.grpRegistration.TabIndex = 0;
+            this.grpRegistration.TabStop = false;
+            this.grpRegistration.Text = "Unregistered!";
             // 
-            // LinkLabel1
+            // lnkWebsite
             // 
-            this.LinkLabel1.Location = new System.Drawing.Point(8, 104);
-            this.LinkLabel1.Name = "LinkLabel1";
-            this.LinkLabel1.Size = new System.Drawing.Size(88, 24);
-            this.LinkLabel1.TabIndex = 35;
-            this.LinkLabel1.TabStop = true;
-            this.LinkLabel1.Text = "IxveLor.example";
+            this.lnkWebsite.Location = new System.Drawing.Point(8, 104);
+            this.lnkWebsite.Name = "lnkWebsite";
+            this.lnkWebsite.Size = new System.Drawing.Size(88, 24);
+            this.lnkWebsite.TabIndex = 35;
+            this.lnkWebsite.TabStop = true;
+            this.lnkWebsite.Text = "IxveLor.example";
             // 
             // btnReg
             // 
@@ -1447,7 +1447,7 @@ namespace TestKey
             this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
             this.BackColor = System.Drawing.Color.WhiteSmoke;
             this.ClientSize = new System.Drawing.Size(840, 654);
-            this.Controls.Add(this.GroupBox3);
+            this.Controls.Add(this.grpRegistration);
             this.Controls.Add(this.GroupBox2);
             this.Controls.Add(this.GroupBox1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -1456,7 +1456,7 @@ namespace TestKey
             this.Text = "ProtectExts KeyFile Maker";
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
-            this.GroupBox3.ResumeLayout(false);
+            this.grpRegistration.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }
@@ -1469,13 +1469,13 @@ namespace TestKey
             try
             {
                 txbFileName.Text = Path.Combine(Application.StartupPath, "test.tst");
-                txbCmpareFileName.Text = Path.Combine(Application.StartupPath, "test.tst");
+                txbCompareFileName.Text = Path.Combine(Application.StartupPath, "test.tst");
                 txbCodeFileName.Text = Path.Combine(Application.StartupPath, "test.txt");
                 txbTrailingCharacters.Text = "";
                 if (ProtectExts.RegtExts.Register(txbFileName.Text) > 0)
                 {
-                    GroupBox3.ForeColor = System.Drawing.SystemColors.ControlText;
-                    GroupBox3.Text = "Registered!";
+                    grpRegistration.ForeColor = System.Drawing.SystemColors.ControlText;
+                    grpRegistration.Text = "Registered!";
                     lblReg.Text = "Registered!";
                     btnReg.Enabled = false;
                 }
@@ -1527,7 +1527,7 @@ namespace TestKey
             }
         }
 
-        private void Button1_Click(object sender, System.EventArgs e)
+        private void btnChooseKeyFile_Click(object sender, System.EventArgs e)
         {
             try
             {
@@ -1548,7 +1548,7 @@ namespace TestKey
 
         }
 
-        private void Button2_Click(object sender, System.EventArgs e)
+        private void btnChooseCodeFile_Click(object sender, System.EventArgs e)
         {
             try
             {
@@ -1593,7 +1593,7 @@ namespace TestKey
             return null;
         }
 
-        private void Button3_Click(object sender, System.EventArgs e)
+        private void btnTestCode_Click(object sender, System.EventArgs e)
         {
             try
             {
@@ -1607,7 +1607,7 @@ namespace TestKey
             }
         }
 
-        private void Button4_Click(object sender, System.EventArgs e)
+        private void btnChooseCompareFile_Click(object sender, System.EventArgs e)
         {
             try
             {
@@ -1616,7 +1616,7 @@ namespace TestKey
                 dlgSave.RestoreDirectory = true;
                 if (dlgSave.ShowDialog() == DialogResult.OK)
                 {
-                    txbCmpareFileName.Text = dlgSave.FileNames[0];
+                    txbCompareFileName.Text = dlgSave.FileNames[0];
                 }
             }
             catch (Exception ex)
@@ -1626,14 +1626,14 @@ namespace TestKey
             }
         }
 
-        private void Button5_Click(object sender, System.EventArgs e)
+        private void btnShowDates_Click(object sender, System.EventArgs e)
         {
             try
             {
-                lsbTest.Items.Add(Conversions.ToString(FileSystem.FileDateTime(txbCmpareFileName.Text)) + " FileDateTime Time");
-                lsbTest.Items.Add(Conversions.ToString(File.GetCreationTime(txbCmpareFileName.Text)) + " GetCreationTime Time");
-                lsbTest.Items.Add(Conversions.ToString(File.GetLastAccessTime(txbCmpareFileName.Text)) + " GetLastAccessTime Time");
-                lsbTest.Items.Add(Conversions.ToString(File.GetLastWriteTime(txbCmpareFileName.Text)) + " GetLastWriteTime Time");
+                lsbTest.Items.Add(Conversions.ToString(FileSystem.FileDateTime(txbCompareFileName.Text)) + " FileDateTime Time");
+                lsbTest.Items.Add(Conversions.ToString(File.GetCreationTime(txbCompareFileName.Text)) + " GetCreationTime Time");
+                lsbTest.Items.Add(Conversions.ToString(File.GetLastAccessTime(txbCompareFileName.Text)) + " GetLastAccessTime Time");
+                lsbTest.Items.Add(Conversions.ToString(File.GetLastWriteTime(txbCompareFileName.Text)) + " GetLastWriteTime Time");
             }
             catch (Exception ex)
             {
@@ -1668,7 +1668,7 @@ namespace TestKey
             }
         }
 
-        private void Button6_Click(object sender, System.EventArgs e)
+        private void btnOpenCodeFile_Click(object sender, System.EventArgs e)
         {
             try
             {
@@ -1681,7 +1681,7 @@ namespace TestKey
             }
         }
 
-        private void Button7_Click(object sender, System.EventArgs e)
+        private void btnShowAdminCode_Click(object sender, System.EventArgs e)
         {
         }
 
@@ -1720,7 +1720,7 @@ namespace TestKey
 
                 lsbTest.Items.Add("CheckStoredBoolean :" + Conversions.ToString(ProtectExts.RegtExts.CheckStoredBoolean(txbFileName.Text, txbKey.Text)));
                 lsbTest.Items.Add("Stored Code :" + ProtectExts.RegtExts.ReadCode(txbFileName.Text, txbKey.Text));
-                lsbTest.Items.Add("ExceedsTime CompareFile Creation Time :" + Conversions.ToString(ProtectExts.RegtExts.ExceedsTime(txbCmpareFileName.Text, ProtectExts.RegtExts.TimeType.CreationTime, txbFileName.Text, txbKey.Text)));
+                lsbTest.Items.Add("ExceedsTime CompareFile Creation Time :" + Conversions.ToString(ProtectExts.RegtExts.ExceedsTime(txbCompareFileName.Text, ProtectExts.RegtExts.TimeType.CreationTime, txbFileName.Text, txbKey.Text)));
                 updates();
             }
             catch (Exception ex)
@@ -1853,15 +1853,15 @@ namespace TestKey
             {
                 if (ProtectExts.RegtExts.Register(txbFileName.Text) > 0)
                 {
-                    GroupBox3.ForeColor = System.Drawing.SystemColors.ControlText;
-                    GroupBox3.Text = "Registered!";
+                    grpRegistration.ForeColor = System.Drawing.SystemColors.ControlText;
+                    grpRegistration.Text = "Registered!";
                     lblReg.Text = "Registered!";
                     btnReg.Enabled = false;
                 }
                 else
                 {
-                    GroupBox3.ForeColor = Color.Red;
-                    GroupBox3.Text = "Unregistered!";
+                    grpRegistration.ForeColor = Color.Red;
+                    grpRegistration.Text = "Unregistered!";
                     lblReg.Text = "Please enter a registration code from";
                     btnReg.Enabled = true;
                 }
@@ -2047,7 +2047,7 @@ namespace TestKey
             }
         }
 
-        private void LinkLabel1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+        private void lnkWebsite_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
             try
             {

@@ -28,7 +28,7 @@ namespace KeyCode_Maker.Tests
             codeFile = Path.Combine(folder, "test.txt");
             form.Show();
             form.txbFileName.Text = keyFile;
-            form.txbCmpareFileName.Text = keyFile;
+            form.txbCompareFileName.Text = keyFile;
             form.txbCodeFileName.Text = codeFile;
             form.txbMaxUsers.Text = "50";
         }
@@ -120,7 +120,7 @@ namespace KeyCode_Maker.Tests
             File.WriteAllText(keyFile, "");
             DateTime written = new DateTime(2026, 3, 4, 5, 6, 7);
             File.SetLastWriteTime(keyFile, written);
-            form.Button5.PerformClick();
+            form.btnShowDates.PerformClick();
             string[] output = Output();
             Assert.Equal(written + " FileDateTime Time", output[0]);
             Assert.EndsWith(" GetCreationTime Time", output[1]);
@@ -171,9 +171,9 @@ namespace KeyCode_Maker.Tests
             form.txbAddText.Text = "Licensed to Ann";
             form.btnAddString.PerformClick();
             form.txbTestCode.Text = Create()[0];
-            form.Button3.PerformClick();
+            form.btnTestCode.PerformClick();
             Assert.Equal(new[] { "30 ReadUses", "10 ReadTime", "True CheckBoolean", "Arrayist of strings :Licensed to Ann", "CheckStoredBoolean :False", "Stored Code :", "ExceedsTime CompareFile Creation Time :False" }, Output().Skip(2));
-            Assert.Equal("Unregistered!", form.GroupBox3.Text);
+            Assert.Equal("Unregistered!", form.grpRegistration.Text);
         }
 
         [Fact]
@@ -182,13 +182,13 @@ namespace KeyCode_Maker.Tests
             string code = Create()[0];
             form.txbReg.Text = "not a code";
             form.btnReg.PerformClick();
-            Assert.Equal("Unregistered!", form.GroupBox3.Text);
+            Assert.Equal("Unregistered!", form.grpRegistration.Text);
             form.txbReg.Text = code;
             form.btnReg.PerformClick();
-            Assert.Equal("Registered!", form.GroupBox3.Text);
+            Assert.Equal("Registered!", form.grpRegistration.Text);
             Assert.Equal("Registered!", form.lblReg.Text);
             Assert.False(form.btnReg.Enabled);
-            form.Button3.PerformClick();
+            form.btnTestCode.PerformClick();
             Assert.Contains("CheckStoredBoolean :True", Output());
             Assert.Contains("Stored Code :" + code, Output());
         }

@@ -18,7 +18,7 @@ namespace KeyCode_Maker.Tests
                 form.txbFileName.Text = args[0];
                 form.btnCopy.PerformClick();
             }
-            Console.Write(string.Join("|", form.Text, form.Icon.Width, form.GroupBox3.Text, form.txbFileName.Text, form.txbCodeFileName.Text, form.txbCmpareFileName.Text));
+            Console.Write(string.Join("|", form.Text, form.Icon.Width, form.grpRegistration.Text, form.txbFileName.Text, form.txbCodeFileName.Text, form.txbCompareFileName.Text));
             form.Close();
         }
     }
