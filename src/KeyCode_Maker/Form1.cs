@@ -55,14 +55,14 @@ namespace TestKey
                 if (_txbCodeLength != null) {
                     _txbCodeLength.TextChanged -= txbCodeLength_TextChanged;
                     _txbCodeLength.GotFocus -= txbCodeLength_GotFocus;
-                    _txbCodeLength.Validating -= txbCodeLength_Validated;
+                    _txbCodeLength.Validating -= txbCodeLength_Validating;
                 }
 
                 _txbCodeLength = value;
                 if (_txbCodeLength != null) {
                     _txbCodeLength.TextChanged += txbCodeLength_TextChanged;
                     _txbCodeLength.GotFocus += txbCodeLength_GotFocus;
-                    _txbCodeLength.Validating += txbCodeLength_Validated;
+                    _txbCodeLength.Validating += txbCodeLength_Validating;
                 }
             }
         }
@@ -103,14 +103,14 @@ namespace TestKey
                 if (_txbMaxUsers != null) {
                     _txbMaxUsers.TextChanged -= txbCodeLength_TextChanged;
                     _txbMaxUsers.GotFocus -= txbCodeLength_GotFocus;
-                    _txbMaxUsers.Validating -= txbCodeLength_Validated;
+                    _txbMaxUsers.Validating -= txbCodeLength_Validating;
                 }
 
                 _txbMaxUsers = value;
                 if (_txbMaxUsers != null) {
                     _txbMaxUsers.TextChanged += txbCodeLength_TextChanged;
                     _txbMaxUsers.GotFocus += txbCodeLength_GotFocus;
-                    _txbMaxUsers.Validating += txbCodeLength_Validated;
+                    _txbMaxUsers.Validating += txbCodeLength_Validating;
                 }
             }
         }
@@ -246,13 +246,13 @@ namespace TestKey
             set {
                 if (_txbInitialTime != null) {
                     _txbInitialTime.GotFocus -= txbCodeLength_GotFocus;
-                    _txbInitialTime.Validating -= txbCodeLength_Validated;
+                    _txbInitialTime.Validating -= txbCodeLength_Validating;
                 }
 
                 _txbInitialTime = value;
                 if (_txbInitialTime != null) {
                     _txbInitialTime.GotFocus += txbCodeLength_GotFocus;
-                    _txbInitialTime.Validating += txbCodeLength_Validated;
+                    _txbInitialTime.Validating += txbCodeLength_Validating;
                 }
             }
         }
@@ -296,13 +296,13 @@ namespace TestKey
             set {
                 if (_txbInitialUses != null) {
                     _txbInitialUses.GotFocus -= txbCodeLength_GotFocus;
-                    _txbInitialUses.Validating -= txbCodeLength_Validated;
+                    _txbInitialUses.Validating -= txbCodeLength_Validating;
                 }
 
                 _txbInitialUses = value;
                 if (_txbInitialUses != null) {
                     _txbInitialUses.GotFocus += txbCodeLength_GotFocus;
-                    _txbInitialUses.Validating += txbCodeLength_Validated;
+                    _txbInitialUses.Validating += txbCodeLength_Validating;
                 }
             }
         }
@@ -1611,12 +1611,12 @@ namespace TestKey
         {
             try
             {
-                var dlgSave = new System.Windows.Forms.OpenFileDialog();
-                dlgSave.Filter = "All files (*.*)|*.*";
-                dlgSave.RestoreDirectory = true;
-                if (dlgSave.ShowDialog() == DialogResult.OK)
+                var dlgOpen = new System.Windows.Forms.OpenFileDialog();
+                dlgOpen.Filter = "All files (*.*)|*.*";
+                dlgOpen.RestoreDirectory = true;
+                if (dlgOpen.ShowDialog() == DialogResult.OK)
                 {
-                    txbCompareFileName.Text = dlgSave.FileNames[0];
+                    txbCompareFileName.Text = dlgOpen.FileNames[0];
                 }
             }
             catch (Exception ex)
@@ -1703,10 +1703,10 @@ namespace TestKey
         {
             try
             {
-                int intEnhancedInteger = ProtectExts.RegtExts.ReadUses(txbFileName.Text, txbKey.Text);
-                lsbTest.Items.Add(Conversions.ToString(intEnhancedInteger) + " ReadUses");
-                intEnhancedInteger = ProtectExts.RegtExts.ReadTime(txbFileName.Text, txbKey.Text);
-                lsbTest.Items.Add(Conversions.ToString(intEnhancedInteger) + " ReadTime");
+                int intValue = ProtectExts.RegtExts.ReadUses(txbFileName.Text, txbKey.Text);
+                lsbTest.Items.Add(Conversions.ToString(intValue) + " ReadUses");
+                intValue = ProtectExts.RegtExts.ReadTime(txbFileName.Text, txbKey.Text);
+                lsbTest.Items.Add(Conversions.ToString(intValue) + " ReadTime");
                 lsbTest.Items.Add(Conversions.ToString(ProtectExts.RegtExts.CheckBoolean(txbFileName.Text, txbKey.Text, txbTestCode.Text)) + " CheckBoolean");
 
                 var arlArray = ProtectExts.RegtExts.ReadStringArray(txbFileName.Text, txbKey.Text);
@@ -1730,18 +1730,18 @@ namespace TestKey
             }
         }
 
-        private string ep(string p)
+        private string ExistingFolder(string strPath)
         {
             try
             {
                 int i;
-                for (i = p.Length; i >= 0; i -= 1)
+                for (i = strPath.Length; i >= 0; i -= 1)
                 {
-                    if (Directory.Exists(Strings.Left(p, i)) & !File.Exists(Strings.Left(p, i)) | i == 0)
+                    if (Directory.Exists(Strings.Left(strPath, i)) & !File.Exists(Strings.Left(strPath, i)) | i == 0)
                         break;
                 }
 
-                return Strings.Left(p, i);
+                return Strings.Left(strPath, i);
             }
             catch (Exception ex)
             {
@@ -1751,7 +1751,7 @@ namespace TestKey
             }
         }
 
-        private void txbCodeLength_Validated(object sender, System.ComponentModel.CancelEventArgs e)
+        private void txbCodeLength_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             try
             {
@@ -1788,7 +1788,7 @@ namespace TestKey
             try
             {
                 arlStrings.RemoveAt(lsbStringArraylist.SelectedIndex);
-                refreshstats();
+                refreshStrings();
             }
             catch (Exception ex)
             {
@@ -1797,7 +1797,7 @@ namespace TestKey
             }
         }
 
-        private void refreshstats()
+        private void refreshStrings()
         {
             try
             {
@@ -1823,7 +1823,7 @@ namespace TestKey
                     arlStrings.Add(txbAddText.Text);
                 }
 
-                refreshstats();
+                refreshStrings();
                 txbAddText.Text = "";
             }
             catch (Exception ex)
@@ -1878,7 +1878,7 @@ namespace TestKey
             try
             {
                 lblUserOutput.Text = Conversions.ToString(Math.Pow(DigitMax(Conversions.ToInteger(cbbCharCode.Text)), Conversions.ToInteger(txbCodeLength.Text))) + " Total Users Possible";
-                lblCharCode.Text = "Character Code " + "\r\n" + DigitMax(cbbCharCode.Text) + "\r\n" + Conversions.ToString(DigitMax(Conversions.ToInteger(cbbCharCode.Text))) + " Characters";
+                lblCharCode.Text = "Character Code " + "\r\n" + CharacterSetNames(cbbCharCode.Text) + "\r\n" + Conversions.ToString(DigitMax(Conversions.ToInteger(cbbCharCode.Text))) + " Characters";
             }
             catch (Exception ex)
             {
@@ -1951,8 +1951,8 @@ namespace TestKey
         {
             try
             {
-                File.Copy(Path.Combine(Application.StartupPath, "ProtectExts.dll"), ep(txbFileName.Text) + "ProtectExts.dll", true);
-                File.Copy(Path.Combine(Application.StartupPath, "IxvelorEnterprisesInc.dll"), ep(txbFileName.Text) + "IxvelorEnterprisesInc.dll", true);
+                File.Copy(Path.Combine(Application.StartupPath, "ProtectExts.dll"), ExistingFolder(txbFileName.Text) + "ProtectExts.dll", true);
+                File.Copy(Path.Combine(Application.StartupPath, "IxvelorEnterprisesInc.dll"), ExistingFolder(txbFileName.Text) + "IxvelorEnterprisesInc.dll", true);
             }
             catch (Exception ex)
             {
@@ -1961,7 +1961,7 @@ namespace TestKey
             }
         }
 
-        private string DigitMax(string strChar)
+        private string CharacterSetNames(string strChar)
         {
             try
             {
