@@ -13,7 +13,7 @@ using Xunit;
 
 namespace KeyCode_Maker.Tests
 {
-    // The jobs of the KeyFile Maker, clicked through Form1 as Main shows it.
+    // What the KeyFile Maker does, clicked through Form1 as Main shows it.
     public class Form1Tests : IDisposable
     {
         private static readonly string AppFolder = AppDomain.CurrentDomain.BaseDirectory;

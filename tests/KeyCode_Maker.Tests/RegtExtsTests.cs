@@ -7,7 +7,7 @@ using Xunit;
 
 namespace KeyCode_Maker.Tests
 {
-    // The rules of the keyfile that the jobs rest on.
+    // The rules of the keyfile that the form relies on.
     public class RegtExtsTests : IDisposable
     {
         private const string Key = "Test Key";
